@@ -5,7 +5,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
-	public class polizasgetfilterdata__default : DataStoreHelperBase, IDataStoreHelper
+	public partial class polizasgetfilterdata__default : DataStoreHelperBase, IDataStoreHelper
 	{
 		private static CursorDef[] def;
 
