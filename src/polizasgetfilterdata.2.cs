@@ -195,6 +195,9 @@ namespace GeneXus.Programs {
       {
          /* 'OPENOPTIONSCURSOR' Routine */
          returnInSub = false;
+         // The restored filters, with the column's own filter set by the caller, go to the
+         // cursor's filter variables; the like values take a trailing "%" (the SQL adds the
+         // leading one to the full-text value).
          AV124Polizasds_1_filterfulltext = AV87FilterFullText;
          AV125Polizasds_2_tfppolizafechaemision = AV88TFPPolizaFechaEmision;
          AV126Polizasds_3_tfppolizafechaemision_to = AV89TFPPolizaFechaEmision_To;

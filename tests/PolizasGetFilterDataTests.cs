@@ -63,6 +63,27 @@ public class PolizasGetFilterDataTests
       Assert.Equal(new[] { options, options, indexes }, db.Call("DDO_PPOLIZANUMERO", "", PolizasDatabase.GridState(filters)));
    }
 
+   // Every filter of the grid state at once, which only broker 7's row 3 passes, through each
+   // column's own statement.
+   [Theory]
+   [InlineData("DDO_PNROPROPUESTA", "P-200")]
+   [InlineData("DDO_PPOLIZANUMERO", "POL-2")]
+   [InlineData("DDO_PCONTRATANTECODIDENTIFICADOR", "27-222")]
+   [InlineData("DDO_PCONTRATANTENOMBRECOMPLETO", "Bruno Diaz")]
+   [InlineData("DDO_PTIPOENDOSONOMBRE", "Baja")]
+   [InlineData("DDO_PPLANPAGOFOLIO", "F-2")]
+   [InlineData("DDO_PMONEDACODIGO", "ARS")]
+   public void AllFiltersTogetherNarrowEachColumn( string ddoName , string option )
+   {
+      string state = PolizasDatabase.GridState("FILTERFULLTEXT|Bruno", "TFPPOLIZAFECHAEMISION|2024/03/01|2024/03/31", "TFPNROPROPUESTA|P-2", "TFPPOLIZANUMERO|POL",
+         "TFPPOLIZAENDOSONUMEROS|3|3", "TFPPLANPAGOVIGENCIADESDE|2024/03/15|2024/03/15", "TFPPLANPAGOVIGENCIAHASTA|2025/03/01|2025/03/31", "TFPPOLIZAREASEGUROFACULTATIVO_SEL|2",
+         "TFPPOLIZAESTADO_SEL|[2]", "TFPCONTRATANTECODIDENTIFICADOR|27", "TFPCONTRATANTENOMBRECOMPLETO|Bru", "TFPPOLIZAENDOSOMONTO|45|45", "TFPTIPOENDOSONOMBRE|Ba",
+         "TFPPLANPAGOFOLIO|F-2", "TFPMONEDACODIGO|AR", "TFPPOLIZATIPODOCUMENTACION_SEL|[2]", "TFPPOLIZAPROVISORIA_SEL|2", "TFPPOLIZAPARTICIPACION_SEL|[\"P\"]",
+         "TFPPOLIZARENOVACION_SEL|2", "TFPPOLIZACOASEGURO_SEL|2");
+      string options = "[\"" + option + "\"]";
+      Assert.Equal(new[] { options, options, "[\"1\"]" }, db.Call(ddoName, "", state));
+   }
+
    [Fact]
    public void StoredGridStateNarrowsWhenTheSessionHasNone( )
    {
