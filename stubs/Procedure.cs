@@ -1,7 +1,6 @@
 // Stand-in for the web runtime's procedure base, context and web session: a procedure holds the
 // context that its caller creates; the context holds the web session, the database file and the
 // local date helpers.
-using System;
 using System.Collections.Generic;
 using GeneXus.Application;
 using GeneXus.Http;
