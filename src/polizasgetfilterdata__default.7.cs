@@ -20,7 +20,7 @@ namespace GeneXus.Programs
 		private void cursorDefinitions()
 		{
 			// The definitions are built only while def is still null. Every later call keeps the
-			// array made the first time, so the lists below are created once per instance.
+			// array made the first time, so the lists below are created once for all instances.
 			if ( def == null )
 			{
 				// All seven lists share one shape of 43 entries. The broker id comes first, then

@@ -85,8 +85,8 @@ namespace GeneXus.Programs {
 			scmdbuf = scmdbuf + " WHERE ([PCorredorId] = @AV94CorredorId)";
 			if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV124Polizasds_1_filterfulltext)) )
 			{
-				// Each keyword branch matches when the lowercased search text ends some label,
-				// because the pattern is '%' plus the text, e.g. "ente" matches 'vigente' and
+				// Each keyword branch matches when the lowercased search text is in some label,
+				// because the pattern is '%', the text and a trailing '%', e.g. "ent" matches 'vigente' and
 				// selects rows with PPolizaEstado = 1. The numeric columns are converted to
 				// fixed-width char before matching, so a search for "2.50" can hit an amount
 				// stored as 12.50.

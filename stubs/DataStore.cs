@@ -6,6 +6,7 @@
 using System;
 using System.Data;
 using System.Globalization;
+using System.Text.RegularExpressions;
 using GeneXus.Application;
 using Microsoft.Data.Sqlite;
 
@@ -108,6 +109,8 @@ namespace GeneXus.Data.NTier
          }
          SqliteConnection connection = new SqliteConnection(new SqliteConnectionStringBuilder {DataSource = context.DataSource}.ToString());
          connection.Open();
+         // LIKE ignores case in every alphabet, as on SQL Server (SQLite's own LIKE only in ASCII).
+         connection.CreateFunction("like", (string pattern, string value) => pattern == null || value == null ? (bool?)null : Regex.IsMatch(value, "^" + Regex.Escape(pattern).Replace("%", ".*").Replace("_", ".") + @"\z", RegexOptions.IgnoreCase | RegexOptions.Singleline | RegexOptions.CultureInvariant));
          SqliteCommand command = connection.CreateCommand();
          command.CommandText = new GxSqlServer().ToSqlite(sql);
          for ( int i = 0 ; i < parms.Length ; i++ )

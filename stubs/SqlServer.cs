@@ -17,11 +17,11 @@ namespace GeneXus.Data
       }
 
       // '%' + x gives '%' || x; CONVERT( char(n), CAST(col AS decimal(p,s))) gives the text of
-      // col with s decimals; convert(int, n) gives n.
+      // col with s decimals, or NULL where col is NULL; convert(int, n) gives n.
       public string ToSqlite( string sql )
       {
          sql = Regex.Replace(sql, @"'%'\s*\+", "'%' ||");
-         sql = Regex.Replace(sql, @"CONVERT\(\s*char\(\d+\),\s*CAST\((\[\w+\]) AS decimal\(\d+,(\d+)\)\)\)", "printf('%.$2f', $1)", RegexOptions.IgnoreCase);
+         sql = Regex.Replace(sql, @"CONVERT\(\s*char\(\d+\),\s*CAST\((\[\w+\]) AS decimal\(\d+,(\d+)\)\)\)", "(CASE WHEN $1 IS NOT NULL THEN printf('%.$2f', $1) END)", RegexOptions.IgnoreCase);
          return Regex.Replace(sql, @"convert\(int,\s*(\d+)\)", "$1", RegexOptions.IgnoreCase);
       }
    }

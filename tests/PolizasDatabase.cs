@@ -36,7 +36,7 @@ public class PolizasDatabase
       Execute("INSERT INTO WWPGridState VALUES ('polizasGridState', @xml)", ("@xml", xml));
    }
 
-   private void Execute( string sql , params (string Name, object Value)[] parameters )
+   public void Execute( string sql , params (string Name, object Value)[] parameters )
    {
       using SqliteConnection connection = new SqliteConnection("Data Source=" + file);
       connection.Open();

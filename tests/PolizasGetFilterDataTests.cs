@@ -48,6 +48,7 @@ public class PolizasGetFilterDataTests
    [Theory]
    [InlineData("[\"POL-1\"]", "[\"1\"]", "FILTERFULLTEXT|POL-1")]
    [InlineData("[\"POL-2\"]", "[\"2\"]", "FILTERFULLTEXT|vencida")]
+   [InlineData("[\"POL-2\"]", "[\"1\"]", "FILTERFULLTEXT|LÍDER")]
    [InlineData("[\"POL-1\"]", "[\"1\"]", "FILTERFULLTEXT|2.50")]
    [InlineData("[\"POL-2\"]", "[\"1\"]", "TFPCONTRATANTENOMBRECOMPLETO|Bru")]
    [InlineData("[\"POL-1\",\"POL-2\"]", "[\"1\",\"1\"]", "TFPCONTRATANTENOMBRECOMPLETO|Bru", "TFPCONTRATANTENOMBRECOMPLETO_SEL|Ana Lopez")]
@@ -82,6 +83,14 @@ public class PolizasGetFilterDataTests
          "TFPPOLIZARENOVACION_SEL|2", "TFPPOLIZACOASEGURO_SEL|2");
       string options = "[\"" + option + "\"]";
       Assert.Equal(new[] { options, options, "[\"1\"]" }, db.Call(ddoName, "", state));
+   }
+
+   // A policy with no amount has no text that a search could find, as on SQL Server.
+   [Fact]
+   public void FullTextFindsNoAmountWhereThereIsNone( )
+   {
+      db.Execute("INSERT INTO PCPoliza (PCPolizaId, PCorredorId, PPolizaNumero) VALUES (6, 7, 'POL-3')");
+      Assert.Equal("[\"POL-2\"]", db.Call("DDO_PPOLIZANUMERO", "", PolizasDatabase.GridState("FILTERFULLTEXT|0.00"))[0]);
    }
 
    [Fact]
